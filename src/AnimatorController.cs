@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using ST.Animations.FrameworksAndDrivers.AnimationClipAssets;
 
@@ -7,13 +8,23 @@ namespace ST.LossScenes.ApplicationBusinessRules
     /// <summary>
     /// Represents a transition between animation states.
     /// </summary>
-    public class AnimationTransition
+    public class AnimationTransition : Il2CppSystem.Object
     {
+        /// <summary>
+        /// Resolves the native class, so that a new transition allocates a native object of it.
+        /// </summary>
+        static AnimationTransition()
+        {
+            Il2CppClassPointerStore<AnimationTransition>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.LossScenes.ABR.dll", "ST.LossScenes.ApplicationBusinessRules", "AnimationTransition");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnimationTransition>.NativeClassPtr);
+        }
+
         /// <summary>
         /// Arguments are stored as given; TargetState may be null and TransitionTime is not
         /// range-checked.
         /// </summary>
         public AnimationTransition(AnimationConversationState targetState, TransitionTiming timing, float transitionTime)
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationTransition>.NativeClassPtr))
         {
             TargetState = targetState;
             TransitionTiming = timing;

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using System;
-namespace MELRERO.LossScenes.ApplicationBusinessRules;
+namespace ST.LossScenes.ApplicationBusinessRules;
 public unsafe partial class AnimationConversationState : ConversationState
 {
     /// <summary>
@@ -17,7 +17,7 @@ public unsafe partial class AnimationConversationState : ConversationState
     /// <summary>
     /// The queue holds the transitions this state works through.
     /// </summary>
-    public Il2CppSystem.Collections.Generic.Queue<global::MELRERO.LossScenes.ApplicationBusinessRules.AnimationTransition> _transitionOperations
+    public Il2CppSystem.Collections.Generic.Queue<global::ST.LossScenes.ApplicationBusinessRules.AnimationTransition> _transitionOperations
     {
         get
         {
@@ -27,7 +27,7 @@ public unsafe partial class AnimationConversationState : ConversationState
             var value = *(IntPtr*)ptr;
             // A zero field yields null rather than a wrapper around a null pointer; each read
             // builds a new wrapper over the same native queue.
-            Il2CppSystem.Collections.Generic.Queue<global::MELRERO.LossScenes.ApplicationBusinessRules.AnimationTransition>? result = value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Queue<global::MELRERO.LossScenes.ApplicationBusinessRules.AnimationTransition>(value);
+            Il2CppSystem.Collections.Generic.Queue<global::ST.LossScenes.ApplicationBusinessRules.AnimationTransition>? result = value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Queue<global::ST.LossScenes.ApplicationBusinessRules.AnimationTransition>(value);
             return result;
         }
         set
@@ -55,13 +55,13 @@ public unsafe partial class AnimationConversationState : ConversationState
             IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, nativePtr, IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
-    public global::MELRERO.Animations.ApplicationBusinessRules.IAnimationUseCase _animationUseCase
+    public global::ST.Animations.ApplicationBusinessRules.IAnimationUseCase _animationUseCase
     {
         get
         {
             var ptr = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationState.NativeFieldInfoPtr__animationUseCase));
             var value = *(IntPtr*)ptr;
-            global::MELRERO.Animations.ApplicationBusinessRules.IAnimationUseCase? result = value == IntPtr.Zero ? null : new global::MELRERO.Animations.ApplicationBusinessRules.IAnimationUseCase(value);
+            global::ST.Animations.ApplicationBusinessRules.IAnimationUseCase? result = value == IntPtr.Zero ? null : new global::ST.Animations.ApplicationBusinessRules.IAnimationUseCase(value);
             return result;
         }
         set
@@ -71,13 +71,13 @@ public unsafe partial class AnimationConversationState : ConversationState
             IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, nativePtr, value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
         }
     }
-    public global::MELRERO.Animations.ApplicationBusinessRules.AnimationData _animationData
+    public global::ST.Animations.ApplicationBusinessRules.AnimationData _animationData
     {
         get
         {
             var ptr = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationState.NativeFieldInfoPtr__animationData));
             var value = *(IntPtr*)ptr;
-            global::MELRERO.Animations.ApplicationBusinessRules.AnimationData? result = value == IntPtr.Zero ? null : new global::MELRERO.Animations.ApplicationBusinessRules.AnimationData(value);
+            global::ST.Animations.ApplicationBusinessRules.AnimationData? result = value == IntPtr.Zero ? null : new global::ST.Animations.ApplicationBusinessRules.AnimationData(value);
             return result;
         }
         set
@@ -86,13 +86,13 @@ public unsafe partial class AnimationConversationState : ConversationState
             IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, nativePtr, value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
         }
     }
-    public global::MELRERO.Animation.Domain.IAnimationClipClock _animationClipClock
+    public global::ST.Animation.Domain.IAnimationClipClock _animationClipClock
     {
         get
         {
             var ptr = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationState.NativeFieldInfoPtr__animationClipClock));
             var value = *(IntPtr*)ptr;
-            global::MELRERO.Animation.Domain.IAnimationClipClock? result = value == IntPtr.Zero ? null : new global::MELRERO.Animation.Domain.IAnimationClipClock(value);
+            global::ST.Animation.Domain.IAnimationClipClock? result = value == IntPtr.Zero ? null : new global::ST.Animation.Domain.IAnimationClipClock(value);
             return result;
         }
         set

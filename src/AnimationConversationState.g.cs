@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
 using System.Runtime.CompilerServices;
 
-namespace MELRERO.LossScenes.ApplicationBusinessRules;
+namespace ST.LossScenes.ApplicationBusinessRules;
 
 public unsafe partial class AnimationConversationState : ConversationState
 {
@@ -25,7 +25,7 @@ public unsafe partial class AnimationConversationState : ConversationState
 
     [CachedScanResults(RefRangeStart = 897291, RefRangeEnd = 897293, XrefRangeStart = 897287, XrefRangeEnd = 897291, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(2)]
-    public unsafe void SetTransition(global::MELRERO.LossScenes.ApplicationBusinessRules.AnimationTransition animationTransition)
+    public unsafe void SetTransition(global::ST.LossScenes.ApplicationBusinessRules.AnimationTransition animationTransition)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc System.IntPtr[1];
@@ -69,7 +69,7 @@ public unsafe partial class AnimationConversationState : ConversationState
 
     [CachedScanResults(RefRangeStart = 897325, RefRangeEnd = 897329, XrefRangeStart = 897312, XrefRangeEnd = 897325, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(4)]
-    public unsafe AnimationConversationState(global::MELRERO.Animations.ApplicationBusinessRules.IAnimationUseCase animationUseCase, global::MELRERO.Animations.ApplicationBusinessRules.AnimationData animationData, global::MELRERO.Animation.Domain.IAnimationClipClock animationClipClock, string stateName) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationConversationState>.NativeClassPtr))
+    public unsafe AnimationConversationState(global::ST.Animations.ApplicationBusinessRules.IAnimationUseCase animationUseCase, global::ST.Animations.ApplicationBusinessRules.AnimationData animationData, global::ST.Animation.Domain.IAnimationClipClock animationClipClock, string stateName) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationConversationState>.NativeClassPtr))
     {
         var __args = stackalloc System.IntPtr[4];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(animationUseCase);
@@ -120,7 +120,7 @@ public unsafe partial class AnimationConversationState : ConversationState
     private static readonly System.IntPtr NativeMethodInfoPtr_OnEnd_Public_Virtual_Void_0;
     static AnimationConversationState()
     {
-        Il2CppClassPointerStore<AnimationConversationState>.NativeClassPtr = IL2CPP.GetIl2CppClass("MELRERO.LossScenes.ABR.dll", "MELRERO.LossScenes.ApplicationBusinessRules", "AnimationConversationState");
+        Il2CppClassPointerStore<AnimationConversationState>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.LossScenes.ABR.dll", "ST.LossScenes.ApplicationBusinessRules", "AnimationConversationState");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnimationConversationState>.NativeClassPtr);
         AnimationConversationState.NativeFieldInfoPtr__transitionOperations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimationConversationState>.NativeClassPtr, "_transitionOperations");
         AnimationConversationState.NativeFieldInfoPtr__StateName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimationConversationState>.NativeClassPtr, "<StateName>k__BackingField");
