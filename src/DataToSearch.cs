@@ -139,6 +139,24 @@ public class DataToSearch : Il2CppSystem.Object
     }
 
     /// <summary>
+    /// Allocates a native instance and runs the native constructor on it; the objects go as their
+    /// pointers, the int by the address of its value.
+    /// </summary>
+    [CallerCount(0)]
+    public unsafe DataToSearch(LossSceneStatus lossSceneStatus, LossSceneResume lossSceneResume, LossSceneTransitionData lossSceneTransitionData, int priority)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DataToSearch>.NativeClassPtr))
+    {
+        IntPtr exc = default(IntPtr);
+        void** args = stackalloc void*[4];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(lossSceneStatus);
+        args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(lossSceneResume);
+        args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(lossSceneTransitionData);
+        args[3] = &priority;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LossSceneStatus_LossSceneResume_LossSceneTransitionData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
     /// Reads the field straight from object memory at its runtime offset, skipping the native
     /// getter.
     /// </summary>

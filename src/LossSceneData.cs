@@ -40,6 +40,22 @@ public class LossSceneData : Il2CppSystem.Object
     {
     }
 
+    /// <summary>
+    /// Allocates a native instance and runs the native constructor on it; the int goes by the
+    /// address of its value, the objects as their pointers.
+    /// </summary>
+    public unsafe LossSceneData(int priority, LossSceneTransitionData lossSceneTransitionData, LossSceneStatus lossSceneStatus)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LossSceneData>.NativeClassPtr))
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&priority);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(lossSceneTransitionData);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(lossSceneStatus);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_LossSceneTransitionData_LossSceneStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public unsafe int Priority
     {
         get

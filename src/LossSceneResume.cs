@@ -67,6 +67,22 @@ public class LossSceneResume : Il2CppSystem.Object
 	{
 	}
 
+	/// <summary>
+	/// Allocates a native instance and runs the native constructor on it; each flag goes by the
+	/// address of its value.
+	/// </summary>
+	public unsafe LossSceneResume(bool hasBeenWatchedTillTheEnd, bool hasBeenPlayed, bool isReleased)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LossSceneResume>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&hasBeenWatchedTillTheEnd);
+		args[1] = (IntPtr)(&hasBeenPlayed);
+		args[2] = (IntPtr)(&isReleased);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Boolean_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static LossSceneResume()
 	{
 		// The native class must be resolved and initialized before any field lookup below, since

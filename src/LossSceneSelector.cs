@@ -114,6 +114,21 @@ public class LossSceneSelector : Il2CppSystem.Object {
 			base(pointer) {
 		}
 
+		/// <summary>
+		/// Allocates the native object, then runs the native constructor on it; the bool goes by
+		/// the address of its value, the scene as its pointer.
+		/// </summary>
+		[CallerCount(0)]
+		public unsafe SelectedLossSceneResult(bool forcePlay, DataToSearch recommendedLossScene) :
+			base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LossSceneSelector.SelectedLossSceneResult>.NativeClassPtr)) {
+			IntPtr ptr = IntPtr.Zero;
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = (IntPtr)(&forcePlay);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(recommendedLossScene);
+			IL2CPP.il2cpp_runtime_invoke(LossSceneSelector.SelectedLossSceneResult.NativeMethodInfoPtr__ctor_Public_Void_Boolean_DataToSearch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+			Il2CppException.RaiseExceptionIfNecessary(ptr);
+		}
+
 		public unsafe bool _ForcePlay_k__BackingField {
 			get {
 				// Reads the field directly at its runtime offset, bypassing the ForcePlay getter.

@@ -148,6 +148,26 @@ public class LossSceneStatus : Il2CppSystem.Object
     }
 
     /// <summary>
+    /// Allocates a native instance and runs the native constructor on it: the int and the Guid go
+    /// by the address of their values, the name as a new native string, the arrays as their
+    /// pointers.
+    /// </summary>
+    [CallerCount(0)]
+    public unsafe LossSceneStatus(int lossSceneNumber, string lossSceneName, Il2CppStringArray tags, Il2CppStringArray characterNames, Il2CppSystem.Guid uniqueKey)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LossSceneStatus>.NativeClassPtr))
+    {
+        IntPtr* args = stackalloc IntPtr[5];
+        args[0] = (IntPtr)(&lossSceneNumber);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(lossSceneName);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(tags);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(characterNames);
+        args[4] = (IntPtr)(&uniqueKey);
+        IntPtr exception = default;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_String_Il2CppStringArray_Il2CppStringArray_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
     /// The backing-field accessors bypass the native getters and address the field directly at the
     /// object pointer plus the offset the runtime reports.
     /// </summary>

@@ -49,6 +49,24 @@ public class LossSceneTransitionData : Il2CppSystem.Object
     }
 
     /// <summary>
+    /// Allocates a native instance and runs the native constructor on it: the bool and the
+    /// Vector3 go by the address of their values, the objects as their pointers.
+    /// </summary>
+    [CallerCount(0)]
+    public unsafe LossSceneTransitionData(Il2CppStringArray sceneNames, bool usePrefab, GameObject prefab, Vector3 position)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LossSceneTransitionData>.NativeClassPtr))
+    {
+        void** args = stackalloc void*[4];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sceneNames);
+        args[1] = &usePrefab;
+        args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(prefab);
+        args[3] = &position;
+        nint exception = default;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_Boolean_GameObject_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
     /// Runs a parameterless native instance method and returns its raw result pointer; a native
     /// exception is rethrown as a managed one before the result is used.
     /// </summary>

@@ -18,10 +18,12 @@ public unsafe class LossSceneSelectorTests
         GameAssembly.Define(selector, 100663366, (self, args) =>
         {
             handed = (nint)args[0];
-            var result = new LossSceneSelector.SelectedLossSceneResult(Game.New<LossSceneSelector.SelectedLossSceneResult>());
-            result._ForcePlay_k__BackingField = true;
-            result._RecommendedLossScene_k__BackingField = recommended;
-            return result.Pointer;
+            return new LossSceneSelector.SelectedLossSceneResult(true, recommended).Pointer;
+        });
+        GameAssembly.Define(resultClass, 100663368, (self, args) =>
+        {
+            new LossSceneSelector.SelectedLossSceneResult(self) { _ForcePlay_k__BackingField = *(bool*)args[0], _RecommendedLossScene_k__BackingField = new DataToSearch((nint)args[1]) };
+            return 0;
         });
         GameAssembly.Define(resultClass, 100663369, (self, args) => GameAssembly.Box(new LossSceneSelector.SelectedLossSceneResult(self)._ForcePlay_k__BackingField));
         GameAssembly.Define(resultClass, 100663370, (self, args) => new LossSceneSelector.SelectedLossSceneResult(self)._RecommendedLossScene_k__BackingField.Pointer);
