@@ -91,6 +91,58 @@ public unsafe partial class AnimationConversationState : ConversationState
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    [CallerCount(0)]
+    public override unsafe bool TryTransition(ref AnimationConversationState nextState, float deltaTime)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr __nextState = IL2CPP.Il2CppObjectBaseToPtr(nextState);
+        var __args = stackalloc System.IntPtr[2];
+        __args[0] = (System.IntPtr)(&__nextState);
+        __args[1] = (System.IntPtr)(&deltaTime);
+        System.IntPtr exc = default;
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AnimationConversationState.NativeMethodInfoPtr_TryTransition_Public_Virtual_Boolean_byref_AnimationConversationState_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        nextState = __nextState == System.IntPtr.Zero ? null : new AnimationConversationState(__nextState);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    [CallerCount(0)]
+    public unsafe bool NeedTransition(global::ST.LossScenes.ApplicationBusinessRules.AnimationTransition animationTransition, float deltaTime)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __args = stackalloc System.IntPtr[2];
+        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(animationTransition);
+        __args[1] = (System.IntPtr)(&deltaTime);
+        System.IntPtr exc = default;
+        var ret = IL2CPP.il2cpp_runtime_invoke(AnimationConversationState.NativeMethodInfoPtr_NeedTransition_Private_Boolean_AnimationTransition_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    [CallerCount(0)]
+    public unsafe bool NeedTransitionIfLoop(global::ST.LossScenes.ApplicationBusinessRules.AnimationTransition animationTransition, float deltaTime)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __args = stackalloc System.IntPtr[2];
+        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(animationTransition);
+        __args[1] = (System.IntPtr)(&deltaTime);
+        System.IntPtr exc = default;
+        var ret = IL2CPP.il2cpp_runtime_invoke(AnimationConversationState.NativeMethodInfoPtr_NeedTransitionIfLoop_Private_Boolean_AnimationTransition_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    [CallerCount(0)]
+    public override unsafe void Update(float deltaTime)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __args = stackalloc System.IntPtr[1];
+        __args[0] = (System.IntPtr)(&deltaTime);
+        System.IntPtr exc = default;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AnimationConversationState.NativeMethodInfoPtr_Update_Public_Virtual_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [CachedScanResults(RefRangeStart = 5179, RefRangeEnd = 16597, XrefRangeStart = 5179, XrefRangeEnd = 16597, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(11418)]
     public override unsafe void OnEnd()

@@ -107,6 +107,22 @@ public class BaseTalkingCharacter : MonoBehaviour
         InvokeVirtual(NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_String_0, __params);
     }
 
+    /// <summary>
+    ///     Moves between two named states at the given timing and transition time.
+    /// </summary>
+    [CallerCount(0)]
+    public virtual unsafe void Transition(string? currentStateName, string? nextStateName, TransitionTiming transitionTiming, float transitionTime)
+    {
+        // One slot per native parameter, in declaration order: the names as native strings, the
+        // timing and time as the addresses of their values.
+        var __params = stackalloc void*[4];
+        __params[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(currentStateName);
+        __params[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(nextStateName);
+        __params[2] = &transitionTiming;
+        __params[3] = &transitionTime;
+        InvokeVirtual(NativeMethodInfoPtr_Transition_Public_Abstract_Virtual_New_Void_String_String_TransitionTiming_Single_0, __params);
+    }
+
     [CallerCount(0)]
     public virtual unsafe bool HasTransition()
     {
@@ -137,7 +153,8 @@ public class BaseTalkingCharacter : MonoBehaviour
     }
 
     /// <summary>
-    /// Only a getter is exposed, and it reads the position through the runtime type's override.
+    /// Both accessors go through the runtime type's override; the setter passes the value by its
+    /// address, as the other setters do.
     /// </summary>
     public virtual unsafe Vector3 Position
     {
@@ -146,6 +163,13 @@ public class BaseTalkingCharacter : MonoBehaviour
         {
             var __result = InvokeVirtual(NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_get_Vector3_0, null);
             return *(Vector3*)IL2CPP.il2cpp_object_unbox(__result);
+        }
+        [CallerCount(0)]
+        set
+        {
+            var __params = stackalloc void*[1];
+            *__params = &value;
+            InvokeVirtual(NativeMethodInfoPtr_set_Position_Public_Abstract_Virtual_New_set_Void_Vector3_0, __params);
         }
     }
 
@@ -157,6 +181,13 @@ public class BaseTalkingCharacter : MonoBehaviour
             var __result = InvokeVirtual(NativeMethodInfoPtr_get_Direction_Public_Abstract_Virtual_New_get_Vector2_0, null);
             return *(Vector2*)IL2CPP.il2cpp_object_unbox(__result);
         }
+        [CallerCount(0)]
+        set
+        {
+            var __params = stackalloc void*[1];
+            *__params = &value;
+            InvokeVirtual(NativeMethodInfoPtr_set_Direction_Public_Abstract_Virtual_New_set_Void_Vector2_0, __params);
+        }
     }
 
     public virtual unsafe bool IsVisible
@@ -167,6 +198,13 @@ public class BaseTalkingCharacter : MonoBehaviour
             var __result = InvokeVirtual(NativeMethodInfoPtr_get_IsVisible_Public_Abstract_Virtual_New_get_Boolean_0, null);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
         }
+        [CallerCount(0)]
+        set
+        {
+            var __params = stackalloc void*[1];
+            *__params = &value;
+            InvokeVirtual(NativeMethodInfoPtr_set_IsVisible_Public_Abstract_Virtual_New_set_Void_Boolean_0, __params);
+        }
     }
 
     public virtual unsafe float Alpha
@@ -176,6 +214,13 @@ public class BaseTalkingCharacter : MonoBehaviour
         {
             var __result = InvokeVirtual(NativeMethodInfoPtr_get_Alpha_Public_Abstract_Virtual_New_get_Single_0, null);
             return *(float*)IL2CPP.il2cpp_object_unbox(__result);
+        }
+        [CallerCount(0)]
+        set
+        {
+            var __params = stackalloc void*[1];
+            *__params = &value;
+            InvokeVirtual(NativeMethodInfoPtr_set_Alpha_Public_Abstract_Virtual_New_set_Void_Single_0, __params);
         }
     }
 

@@ -195,6 +195,35 @@ public unsafe class ConversationState : Il2CppSystem.Object
     }
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public virtual bool TryTransition(ref global::ST.LossScenes.ApplicationBusinessRules.AnimationConversationState nextState, float deltaTime)
+    {
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        // The ref argument goes as the address of a variable that holds the state's pointer, and
+        // the float as the address of its value.
+        nint __nextState = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nextState);
+        void** __args = stackalloc void*[2];
+        __args[0] = &__nextState;
+        __args[1] = &deltaTime;
+        nint __exception = default;
+        var __result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ConversationState.NativeMethodInfoPtr_TryTransition_Public_Abstract_Virtual_New_Boolean_byref_AnimationConversationState_Single_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        // The native method may have stored another state in the variable, so it is read back.
+        nextState = __nextState == System.IntPtr.Zero ? null! : new global::ST.LossScenes.ApplicationBusinessRules.AnimationConversationState(__nextState);
+        return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
+    }
+    
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public virtual void Update(float deltaTime)
+    {
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** __args = stackalloc void*[1];
+        __args[0] = &deltaTime;
+        nint __exception = default;
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ConversationState.NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_Single_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+    
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     public virtual void OnEnd()
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
