@@ -83,7 +83,9 @@ public unsafe class ConversationStateTests
             new AnimationConversationState(self) { _animationUseCase = new IAnimationUseCase((nint)args[0]), _animationData = new AnimationData((nint)args[1]), _animationClipClock = new IAnimationClipClock((nint)args[2]), _StateName_k__BackingField = IL2CPP.Il2CppStringToManaged((nint)args[3]) };
             return 0;
         });
-        GameAssembly.Define(stateClass, 100663298, (self, args) => { calls.Add("SetTransition " + (nint)args[0]); return 0; });
+        // What the game reads of a transition: its backing fields.
+        T Field<T>(void* transition, string name) where T : unmanaged => *(T*)((nint)transition + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimationTransition>.NativeClassPtr, name)));
+        GameAssembly.Define(stateClass, 100663298, (self, args) => { calls.Add($"SetTransition {Field<nint>(args[0], "<TargetState>k__BackingField") == next.Pointer} {Field<TransitionTiming>(args[0], "<TransitionTiming>k__BackingField")} {Field<float>(args[0], "<TransitionTime>k__BackingField")}"); return 0; });
         GameAssembly.Define(stateClass, 100663299, (self, args) => GameAssembly.Box(true));
         GameAssembly.Define(stateClass, 100663300, (self, args) => GameAssembly.Box(false));
         GameAssembly.Define(stateClass, 100663301, (self, args) => { calls.Add("ResetTransition"); return 0; });
@@ -118,7 +120,7 @@ public unsafe class ConversationStateTests
         abstractState.Update(1f);
         abstractState.OnEnd();
 
-        Assert.Equal(new[] { "SetTransition " + transition.Pointer, "OnBegin", "TryTransition 0.25", "Update 0.5", "ResetTransition", "OnEnd", "OnBegin", "TryTransition 2", "Update 1", "OnEnd" }, calls);
+        Assert.Equal(new[] { "SetTransition True OnLoopComplete 0.5", "OnBegin", "TryTransition 0.25", "Update 0.5", "ResetTransition", "OnEnd", "OnBegin", "TryTransition 2", "Update 1", "OnEnd" }, calls);
         Assert.True(transitioned);
         Assert.Equal(next.Pointer, moved.Pointer);
         Assert.Equal(next.Pointer, movedToo.Pointer);
