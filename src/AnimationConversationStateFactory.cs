@@ -43,19 +43,19 @@ namespace ST.LossScenes.ApplicationBusinessRules
         public unsafe AnimationConversationStateFactory(IAnimationUseCase animationUseCase, IAnimationClipClock animationClipClock, IAnimationContainer animationContainer) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationConversationStateFactory>.NativeClassPtr))
         {
             // Receives any exception the native call throws; it stays zero when the call succeeds.
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // Argument slots must follow the native constructor's parameter order: use case, clip
             // clock, container.
-            void** ptr = stackalloc void*[3];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationUseCase);
-            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationClipClock);
-            ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationContainer);
+            void** args = stackalloc void*[3];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationUseCase);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationClipClock);
+            args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationContainer);
             // The native object was already allocated by the chained constructor; this call only
             // runs its native constructor body on that allocation.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateFactory.NativeMethodInfoPtr__ctor_Public_Void_IAnimationUseCase_IAnimationClipClock_IAnimationContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateFactory.NativeMethodInfoPtr__ctor_Public_Void_IAnimationUseCase_IAnimationClipClock_IAnimationContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             // Rethrows a native exception as a managed one, so a failed native constructor
             // surfaces here rather than leaving a half-built object unnoticed.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
@@ -64,25 +64,15 @@ namespace ST.LossScenes.ApplicationBusinessRules
         {
             // Throws early if this proxy has no native object, before any argument is marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            void** ptr = stackalloc void*[2];
-            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(stateName);
-            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationData);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateFactory.NativeMethodInfoPtr_Create_Public_AnimationConversationState_String_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
-            AnimationConversationState result;
+            IntPtr exc = default(IntPtr);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(stateName);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationData);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateFactory.NativeMethodInfoPtr_Create_Public_AnimationConversationState_String_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result from the native side maps to null rather than to a proxy around a null
             // pointer.
-            if (intPtr2 == (IntPtr)0)
-            {
-                result = null;
-            }
-            else
-            {
-                result = new AnimationConversationState(intPtr3);
-            }
-            return result;
+            return result == IntPtr.Zero ? null : new AnimationConversationState(result);
         }
         
         [CallerCount(3)]
@@ -92,26 +82,16 @@ namespace ST.LossScenes.ApplicationBusinessRules
             // Same guard as the other overload: fails before marshalling if the native object is
             // gone.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
-            void** ptr = stackalloc void*[2];
-            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(stateName);
+            IntPtr exc = default(IntPtr);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(stateName);
             // Only this slot differs from the animation-data overload; the method handle decides
             // which native overload runs.
-            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationClipAsset);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateFactory.NativeMethodInfoPtr_Create_Public_AnimationConversationState_String_AnimationClipAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
-            AnimationConversationState result;
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationClipAsset);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateFactory.NativeMethodInfoPtr_Create_Public_AnimationConversationState_String_AnimationClipAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // Zero means the native factory returned null, which the caller sees as null.
-            if (intPtr2 == (IntPtr)0)
-            {
-                result = null;
-            }
-            else
-            {
-                result = new AnimationConversationState(intPtr3);
-            }
-            return result;
+            return result == IntPtr.Zero ? null : new AnimationConversationState(result);
         }
         
         /// <summary>
@@ -146,26 +126,17 @@ namespace ST.LossScenes.ApplicationBusinessRules
             {
                 // Reads the raw field by adding the native field offset to the object's address,
                 // so a stale or wrong field handle would read unrelated memory.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationUseCase));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
-                IAnimationUseCase result;
-                if (intPtr2 == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = new IAnimationUseCase(intPtr2);
-                }
-                return result;
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationUseCase);
+                IntPtr valuePtr = *(IntPtr*)fieldPtr;
+                return valuePtr == IntPtr.Zero ? null : new IAnimationUseCase(valuePtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the garbage collector's write barrier so the collector sees the
                 // new reference; a plain pointer store could let the referenced object be
                 // collected.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationUseCase)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationUseCase), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -173,23 +144,14 @@ namespace ST.LossScenes.ApplicationBusinessRules
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationClipClock));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
-                IAnimationClipClock result;
-                if (intPtr2 == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = new IAnimationClipClock(intPtr2);
-                }
-                return result;
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationClipClock);
+                IntPtr valuePtr = *(IntPtr*)fieldPtr;
+                return valuePtr == IntPtr.Zero ? null : new IAnimationClipClock(valuePtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationClipClock)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationClipClock), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -197,23 +159,14 @@ namespace ST.LossScenes.ApplicationBusinessRules
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationContainer));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
-                IAnimationContainer result;
-                if (intPtr2 == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = new IAnimationContainer(intPtr2);
-                }
-                return result;
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationContainer);
+                IntPtr valuePtr = *(IntPtr*)fieldPtr;
+                return valuePtr == IntPtr.Zero ? null : new IAnimationContainer(valuePtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateFactory.NativeFieldInfoPtr__animationContainer), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

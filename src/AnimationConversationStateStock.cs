@@ -29,16 +29,16 @@ namespace ST.LossScenes.ApplicationBusinessRules
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 897417, XrefRangeEnd = 897453, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe AnimationConversationStateStock(AnimationConversationStateFactory factory, Il2CppSystem.Collections.Generic.List<AnimationStateData> animationStateDataList) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationConversationStateStock>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             // Argument order must match the native constructor: factory first, then the list of
             // animation state data.
-            void** ptr = stackalloc void*[2];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(factory);
-            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationStateDataList);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateStock.NativeMethodInfoPtr__ctor_Public_Void_AnimationConversationStateFactory_List_1_AnimationStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(factory);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationStateDataList);
+            IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateStock.NativeMethodInfoPtr__ctor_Public_Void_AnimationConversationStateFactory_List_1_AnimationStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             // Any native exception raised while building the states during construction is
             // rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         /// <summary>
@@ -52,25 +52,14 @@ namespace ST.LossScenes.ApplicationBusinessRules
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exc = default(IntPtr);
                 // The getter takes no arguments, so a null argument array is passed.
-                void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateStock.NativeMethodInfoPtr_get_FormattedStates_Public_get_IReadOnlyList_1_AnimationConversationState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
-                Il2CppSystem.Collections.Generic.IReadOnlyList<AnimationConversationState> result;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateStock.NativeMethodInfoPtr_get_FormattedStates_Public_get_IReadOnlyList_1_AnimationConversationState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer from the native getter becomes null instead of an empty list.
-                if (intPtr2 == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    // Wrapped as the read-only interface, so the managed side sees only the
-                    // interface members whatever concrete list the native getter returns.
-                    result = new Il2CppSystem.Collections.Generic.IReadOnlyList<AnimationConversationState>(intPtr3);
-                }
-                return result;
+                // Wrapped as the read-only interface, so the managed side sees only the
+                // interface members whatever concrete list the native getter returns.
+                return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IReadOnlyList<AnimationConversationState>(result);
             }
         }
         
@@ -98,24 +87,15 @@ namespace ST.LossScenes.ApplicationBusinessRules
             {
                 // Offset is looked up on every access rather than cached; the handle from the
                 // static constructor must already be valid.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateStock.NativeFieldInfoPtr__rawStates));
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
-                Il2CppSystem.Collections.Generic.List<AnimationConversationState> result;
-                if (intPtr2 == (IntPtr)0)
-                {
-                    result = null;
-                }
-                else
-                {
-                    result = new Il2CppSystem.Collections.Generic.List<AnimationConversationState>(intPtr2);
-                }
-                return result;
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateStock.NativeFieldInfoPtr__rawStates);
+                IntPtr valuePtr = *(IntPtr*)fieldPtr;
+                return valuePtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<AnimationConversationState>(valuePtr);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Write-barrier store so the collector tracks the new list reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateStock.NativeFieldInfoPtr__rawStates)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationStateStock.NativeFieldInfoPtr__rawStates), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -135,10 +115,9 @@ namespace ST.LossScenes.ApplicationBusinessRules
             [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationConversationStateStock.__c>.NativeClassPtr))
             {
-                IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateStock.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exc = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateStock.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
             /// <summary>
@@ -150,11 +129,11 @@ namespace ST.LossScenes.ApplicationBusinessRules
             public unsafe void _get_FormattedStates_b__3_0(AnimationConversationState s)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
-                void** ptr = stackalloc void*[1];
-                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(s);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateStock.__c.NativeMethodInfoPtr__get_FormattedStates_b__3_0_Internal_Void_AnimationConversationState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exc = default(IntPtr);
+                void** args = stackalloc void*[1];
+                args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(s);
+                IL2CPP.il2cpp_runtime_invoke(AnimationConversationStateStock.__c.NativeMethodInfoPtr__get_FormattedStates_b__3_0_Internal_Void_AnimationConversationState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
             static __c()
@@ -182,19 +161,9 @@ namespace ST.LossScenes.ApplicationBusinessRules
             {
                 get
                 {
-                    IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(AnimationConversationStateStock.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-                    IntPtr intPtr2 = intPtr;
-                    AnimationConversationStateStock.__c result;
-                    if (intPtr == (IntPtr)0)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = new AnimationConversationStateStock.__c(intPtr2);
-                    }
-                    return result;
+                    IntPtr valuePtr;
+                    IL2CPP.il2cpp_field_static_get_value(AnimationConversationStateStock.__c.NativeFieldInfoPtr___9, &valuePtr);
+                    return valuePtr == IntPtr.Zero ? null : new AnimationConversationStateStock.__c(valuePtr);
                 }
                 set
                 {
@@ -210,19 +179,9 @@ namespace ST.LossScenes.ApplicationBusinessRules
             {
                 get
                 {
-                    IntPtr intPtr;
-                    IL2CPP.il2cpp_field_static_get_value(AnimationConversationStateStock.__c.NativeFieldInfoPtr___9__3_0, (void*)(&intPtr));
-                    IntPtr intPtr2 = intPtr;
-                    Il2CppSystem.Action<AnimationConversationState> result;
-                    if (intPtr == (IntPtr)0)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = new Il2CppSystem.Action<AnimationConversationState>(intPtr2);
-                    }
-                    return result;
+                    IntPtr valuePtr;
+                    IL2CPP.il2cpp_field_static_get_value(AnimationConversationStateStock.__c.NativeFieldInfoPtr___9__3_0, &valuePtr);
+                    return valuePtr == IntPtr.Zero ? null : new Il2CppSystem.Action<AnimationConversationState>(valuePtr);
                 }
                 set
                 {
