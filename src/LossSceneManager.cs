@@ -20,24 +20,13 @@ namespace ST.LossScenes.ApplicationBusinessRules
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exc = default(IntPtr);
 				// The getter takes no arguments, so the argument array is null.
-				IntPtr* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LossSceneManager.NativeMethodInfoPtr_get_LossSceneData_Public_get_HashSet_1_LossSceneData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(LossSceneManager.NativeMethodInfoPtr_get_LossSceneData_Public_get_HashSet_1_LossSceneData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				// A native exception is rethrown here as a managed one, before the returned
 				// pointer is used.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				HashSet<LossSceneData> result;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = new HashSet<LossSceneData>(intPtr3);
-				}
-				return result;
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return result == IntPtr.Zero ? null : new HashSet<LossSceneData>(result);
 			}
 		}
 
@@ -46,12 +35,12 @@ namespace ST.LossScenes.ApplicationBusinessRules
 		public unsafe void Add(LossSceneData lossSceneData)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			// This is a one-slot argument array holding the native pointer of lossSceneData.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(lossSceneData);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LossSceneManager.NativeMethodInfoPtr_Add_Public_Void_LossSceneData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(lossSceneData);
+			IL2CPP.il2cpp_runtime_invoke(LossSceneManager.NativeMethodInfoPtr_Add_Public_Void_LossSceneData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(2)]
@@ -59,11 +48,11 @@ namespace ST.LossScenes.ApplicationBusinessRules
 		public unsafe void Remove(LossSceneData lossSceneData)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(lossSceneData);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LossSceneManager.NativeMethodInfoPtr_Remove_Public_Void_LossSceneData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(lossSceneData);
+			IL2CPP.il2cpp_runtime_invoke(LossSceneManager.NativeMethodInfoPtr_Remove_Public_Void_LossSceneData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -72,10 +61,9 @@ namespace ST.LossScenes.ApplicationBusinessRules
 		{
 			// The object was already allocated by the chained constructor. This call runs the
 			// native constructor on it.
-			IntPtr intPtr = default(IntPtr);
-			IntPtr* args = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LossSceneManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(LossSceneManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -110,28 +98,19 @@ namespace ST.LossScenes.ApplicationBusinessRules
 			{
 				// The field offset is looked up from the field info each time, so this read
 				// depends on the static constructor having resolved that field.
-				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LossSceneManager.NativeFieldInfoPtr__LossSceneData_k__BackingField)));
-				IntPtr intPtr = *(IntPtr*)ptr;
-				HashSet<LossSceneData> result;
+				IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LossSceneManager.NativeFieldInfoPtr__LossSceneData_k__BackingField);
+				IntPtr valuePtr = *(IntPtr*)fieldPtr;
 				// A zero pointer becomes null, so callers never get a wrapper around a null native
 				// object.
-				if (intPtr == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = new HashSet<LossSceneData>(intPtr);
-				}
-				return result;
+				return valuePtr == IntPtr.Zero ? null : new HashSet<LossSceneData>(valuePtr);
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier is needed so the native garbage collector sees the new
 				// reference. A plain pointer store into the object could leave the collector
 				// unaware of it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(value2 + (int)IL2CPP.il2cpp_field_get_offset(LossSceneManager.NativeFieldInfoPtr__LossSceneData_k__BackingField))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(LossSceneManager.NativeFieldInfoPtr__LossSceneData_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
