@@ -46,12 +46,11 @@ public class DataToSearch : Il2CppSystem.Object
             void** args = null;
             // The getter runs in the native runtime; passing null args is correct because it takes
             // no parameters.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LossSceneStatus_Public_get_LossSceneStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LossSceneStatus_Public_get_LossSceneStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             // Rethrows any native exception as a managed one before the result pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr obj = intPtr;
             // A zero pointer means the native property returned null, so no wrapper is built.
-            return (obj == IntPtr.Zero) ? null : new LossSceneStatus(obj);
+            return (result == IntPtr.Zero) ? null : new LossSceneStatus(result);
         }
     }
 
@@ -64,10 +63,9 @@ public class DataToSearch : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LossSceneResume_Public_get_LossSceneResume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LossSceneResume_Public_get_LossSceneResume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr obj = intPtr;
-            return (obj == IntPtr.Zero) ? null : new LossSceneResume(obj);
+            return (result == IntPtr.Zero) ? null : new LossSceneResume(result);
         }
     }
 
@@ -80,10 +78,9 @@ public class DataToSearch : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LossSceneTransitionData_Public_get_LossSceneTransitionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LossSceneTransitionData_Public_get_LossSceneTransitionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr obj = intPtr;
-            return (obj == IntPtr.Zero) ? null : new LossSceneTransitionData(obj);
+            return (result == IntPtr.Zero) ? null : new LossSceneTransitionData(result);
         }
     }
 

@@ -80,8 +80,7 @@ public class LossSceneStatus : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer means the native property returned null, and the wrapper returns null
             // rather than wrapping it.
-            Il2CppStringArray result = ((!(intPtr == IntPtr.Zero)) ? new Il2CppStringArray(intPtr) : null);
-            return result;
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppStringArray(intPtr);
         }
     }
 
@@ -95,8 +94,7 @@ public class LossSceneStatus : Il2CppSystem.Object
             IntPtr exception = default;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CharacterNames_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            Il2CppStringArray result = ((!(intPtr == IntPtr.Zero)) ? new Il2CppStringArray(intPtr) : null);
-            return result;
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppStringArray(intPtr);
         }
     }
 
@@ -175,13 +173,13 @@ public class LossSceneStatus : Il2CppSystem.Object
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LossSceneNumber_k__BackingField));
-            return *(int*)(void*)value;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LossSceneNumber_k__BackingField);
+            return *(int*)fieldPtr;
         }
         set
         {
-            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LossSceneNumber_k__BackingField));
-            *(int*)(void*)value2 = value;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LossSceneNumber_k__BackingField);
+            *(int*)fieldPtr = value;
         }
     }
 
@@ -189,8 +187,8 @@ public class LossSceneStatus : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LossSceneName_k__BackingField));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LossSceneName_k__BackingField);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
         }
         set
         {
@@ -206,11 +204,11 @@ public class LossSceneStatus : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Tags_k__BackingField));
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Tags_k__BackingField);
             // A zero field means no array is assigned, and null is returned instead of a wrapper.
-            if (!(*(IntPtr*)(void*)ptr == IntPtr.Zero))
+            if (*(IntPtr*)fieldPtr != IntPtr.Zero)
             {
-                return new Il2CppStringArray(*(IntPtr*)(void*)ptr);
+                return new Il2CppStringArray(*(IntPtr*)fieldPtr);
             }
             return null;
         }
@@ -227,10 +225,10 @@ public class LossSceneStatus : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharacterNames_k__BackingField));
-            if (!(*(IntPtr*)(void*)ptr == IntPtr.Zero))
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CharacterNames_k__BackingField);
+            if (*(IntPtr*)fieldPtr != IntPtr.Zero)
             {
-                return new Il2CppStringArray(*(IntPtr*)(void*)ptr);
+                return new Il2CppStringArray(*(IntPtr*)fieldPtr);
             }
             return null;
         }
@@ -245,14 +243,14 @@ public class LossSceneStatus : Il2CppSystem.Object
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueKey_k__BackingField));
-            return *(Il2CppSystem.Guid*)(void*)value;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueKey_k__BackingField);
+            return *(Il2CppSystem.Guid*)fieldPtr;
         }
         // Guid is a value type, so it is written in place with no write barrier.
         set
         {
-            IntPtr value2 = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueKey_k__BackingField));
-            *(Il2CppSystem.Guid*)(void*)value2 = value;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__UniqueKey_k__BackingField);
+            *(Il2CppSystem.Guid*)fieldPtr = value;
         }
     }
 }
