@@ -27,15 +27,14 @@ public unsafe partial class AnimationConversationState : ConversationState
             var value = *(IntPtr*)ptr;
             // A zero field yields null rather than a wrapper around a null pointer; each read
             // builds a new wrapper over the same native queue.
-            Il2CppSystem.Collections.Generic.Queue<global::ST.LossScenes.ApplicationBusinessRules.AnimationTransition>? result = value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Queue<global::ST.LossScenes.ApplicationBusinessRules.AnimationTransition>(value);
-            return result;
+            return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Queue<global::ST.LossScenes.ApplicationBusinessRules.AnimationTransition>(value);
         }
         set
         {
             var nativePtr = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationState.NativeFieldInfoPtr__transitionOperations));
             // Writes go through the GC write barrier so the collector sees the new reference; a
             // raw pointer store could let the queue be collected while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, nativePtr, value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, nativePtr, value == null ? IntPtr.Zero : value.Pointer);
         }
     }
     public System.String _StateName_k__BackingField
@@ -61,14 +60,13 @@ public unsafe partial class AnimationConversationState : ConversationState
         {
             var ptr = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationState.NativeFieldInfoPtr__animationUseCase));
             var value = *(IntPtr*)ptr;
-            global::ST.Animations.ApplicationBusinessRules.IAnimationUseCase? result = value == IntPtr.Zero ? null : new global::ST.Animations.ApplicationBusinessRules.IAnimationUseCase(value);
-            return result;
+            return value == IntPtr.Zero ? null : new global::ST.Animations.ApplicationBusinessRules.IAnimationUseCase(value);
         }
         set
         {
             var nativePtr = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationState.NativeFieldInfoPtr__animationUseCase));
             // Null clears the field by storing a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, nativePtr, value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, nativePtr, value == null ? IntPtr.Zero : value.Pointer);
         }
     }
     public global::ST.Animations.ApplicationBusinessRules.AnimationData _animationData
@@ -77,13 +75,12 @@ public unsafe partial class AnimationConversationState : ConversationState
         {
             var ptr = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationState.NativeFieldInfoPtr__animationData));
             var value = *(IntPtr*)ptr;
-            global::ST.Animations.ApplicationBusinessRules.AnimationData? result = value == IntPtr.Zero ? null : new global::ST.Animations.ApplicationBusinessRules.AnimationData(value);
-            return result;
+            return value == IntPtr.Zero ? null : new global::ST.Animations.ApplicationBusinessRules.AnimationData(value);
         }
         set
         {
             var nativePtr = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationState.NativeFieldInfoPtr__animationData));
-            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, nativePtr, value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, nativePtr, value == null ? IntPtr.Zero : value.Pointer);
         }
     }
     public global::ST.Animation.Domain.IAnimationClipClock _animationClipClock
@@ -92,13 +89,12 @@ public unsafe partial class AnimationConversationState : ConversationState
         {
             var ptr = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationState.NativeFieldInfoPtr__animationClipClock));
             var value = *(IntPtr*)ptr;
-            global::ST.Animation.Domain.IAnimationClipClock? result = value == IntPtr.Zero ? null : new global::ST.Animation.Domain.IAnimationClipClock(value);
-            return result;
+            return value == IntPtr.Zero ? null : new global::ST.Animation.Domain.IAnimationClipClock(value);
         }
         set
         {
             var nativePtr = (IntPtr)((byte*)(this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(AnimationConversationState.NativeFieldInfoPtr__animationClipClock));
-            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, nativePtr, value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, nativePtr, value == null ? IntPtr.Zero : value.Pointer);
         }
     }
 }

@@ -67,7 +67,7 @@ public class BaseTalkingCharacter : MonoBehaviour
     {
         // Native exceptions come back through this slot rather than being thrown. Zero means none
         // occurred.
-        var __exception = (nint)0;
+        nint __exception = default;
         // Runs the native constructor on the object just allocated by il2cpp_object_new. Without
         // this call the native fields keep their default values.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
@@ -102,8 +102,8 @@ public class BaseTalkingCharacter : MonoBehaviour
         // One slot per native parameter, in declaration order.
         var __params = stackalloc void*[1];
         // A null name is passed as a zero pointer, so the native method receives null.
-        var __string1 = stateName != null ? IL2CPP.ManagedStringToIl2Cpp(stateName) : 0;
-        *__params = (void*)__string1;
+        var __stateName = stateName != null ? IL2CPP.ManagedStringToIl2Cpp(stateName) : 0;
+        *__params = (void*)__stateName;
         InvokeVirtual(NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_String_0, __params);
     }
 
@@ -237,7 +237,7 @@ public class BaseTalkingCharacter : MonoBehaviour
     private unsafe nint InvokeVirtual(nint methodInfoPtr, void** parameters)
     {
         var __self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var __exception = (nint)0;
+        nint __exception = default;
         // The method is looked up on the object's own class so that the runtime type's override
         // runs. The stored pointer refers to the abstract declaration.
         var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), methodInfoPtr);
